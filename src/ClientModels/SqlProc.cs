@@ -1,0 +1,26 @@
+using System;
+
+namespace RalriTix.ClientModels
+{
+    /// <summary>
+    /// SqlProc
+    /// </summary>
+    [Serializable]
+    public class SqlProc
+    {
+        /// <summary>
+        /// Content
+        /// </summary>
+        public string Content { get; set; }
+
+        /// <summary>
+        /// Name
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Remark
+        /// </summary>
+        public string Remark { get; set; }
+    }
+}
