@@ -46,7 +46,7 @@ namespace RalriTix.ClientModels
         /// </summary>
         public void SetResponse(ActionBase action)
         {
-
+            this.Response = action.Response;
         }
     }
 }

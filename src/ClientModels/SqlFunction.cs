@@ -9,9 +9,9 @@ namespace RalriTix.ClientModels
     public class SqlFunction
     {
         /// <summary>
-        /// Content
+        /// CommandText
         /// </summary>
-        public string Content { get; set; }
+        public string CommandText { get; set; }
 
         /// <summary>
         /// Name

@@ -9,9 +9,9 @@ namespace RalriTix.ClientModels
     public class SqlProc
     {
         /// <summary>
-        /// Content
+        /// CommandText
         /// </summary>
-        public string Content { get; set; }
+        public string CommandText { get; set; }
 
         /// <summary>
         /// Name

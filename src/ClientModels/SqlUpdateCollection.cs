@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace RalriTix.ClientModels
 {
@@ -22,5 +23,25 @@ namespace RalriTix.ClientModels
         /// Remark
         /// </summary>
         public string Remark { get; set; }
+
+        /// <summary>
+        /// DataBaseName
+        /// </summary>
+        public string DataBaseName { get; set; }
+
+        /// <summary>
+        /// Func
+        /// </summary>
+        public List<SqlFunction> Func { get; set; }
+
+        /// <summary>
+        /// Proc
+        /// </summary>
+        public List<SqlProc> Proc { get; set; }
+
+        /// <summary>
+        /// View
+        /// </summary>
+        public List<SqlView> View { get; set; }
     }
 }

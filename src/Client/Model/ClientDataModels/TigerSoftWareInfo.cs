@@ -1,12 +1,11 @@
 using System;
 using RalriTix.ClientModels;
-using RalriTix.Common;
 
 namespace RalriTix.Client.Model.ClientDataModels
 {
     [Serializable]
     [DataDescribe(true, DataClickType.属性详情, "com_no")]
-    [QueryPanel(onlyTree: true, onlyControl: false, isDefault: false, times: false, canDetails: true, test: true, Share: false)]
+    [QueryPanel(true, false, false, false, true, true, false, false)]
     [DataShowTypeInfo(DataChartType.默认)]
     public class TigerSoftWareInfo
     {

@@ -14,6 +14,7 @@ namespace RalriTix.Client.Model.ClientDataModels
         泰格新中间件 = 7,
         泰格通用支付程序 = 8,
         泰格中间件终端 = 9,
+        天泽防篡改 = 10,
         /// <summary>
         /// The catch-all type sits at 99, apart from 1 to 9, so new types can take 10 onward.
         /// </summary>
