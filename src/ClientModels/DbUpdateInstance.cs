@@ -111,8 +111,8 @@ namespace RalriTix.ClientModels
         /// <summary>
         /// Merges collections by DataBaseName. A repeated database name appends its functions,
         /// procedures and views to the first stored collection, without removing duplicates. Any
-        /// exception, such as one from a null argument or a null list on the stored item, is
-        /// swallowed and the call returns with nothing more added.
+        /// exception, such as one from a null argument, is swallowed and the call returns with
+        /// nothing more added.
         /// </summary>
         public void SetUpdateCollection(SqlUpdateCollection updateCollection)
         {
@@ -125,8 +125,8 @@ namespace RalriTix.ClientModels
                 {
                     if (item.DataBaseName == updateCollection.DataBaseName)
                     {
-                        // Null lists on the incoming collection are replaced with empty ones so
-                        // AddRange does not throw. This changes the caller's object.
+                        // Null lists on the incoming or the stored collection are replaced with
+                        // empty ones so AddRange does not throw. This changes the caller's object.
                         if (updateCollection.Func == null)
                         {
                             updateCollection.Func = new List<SqlFunction>(2);
@@ -138,6 +138,18 @@ namespace RalriTix.ClientModels
                         if (updateCollection.View == null)
                         {
                             updateCollection.View = new List<SqlView>(2);
+                        }
+                        if (item.Func == null)
+                        {
+                            item.Func = new List<SqlFunction>(2);
+                        }
+                        if (item.Proc == null)
+                        {
+                            item.Proc = new List<SqlProc>(2);
+                        }
+                        if (item.View == null)
+                        {
+                            item.View = new List<SqlView>(2);
                         }
                         item.Func.AddRange(updateCollection.Func);
                         item.Proc.AddRange(updateCollection.Proc);

@@ -30,13 +30,13 @@ namespace RalriTix.ClientModels {
         }
 
         /// <summary>
-        /// Binary and Udt values pass through raw; every other type is decoded by ToObject, which
-        /// throws for types it does not list.
+        /// A null Value becomes DBNull; Binary and Udt values pass through raw; every other type is
+        /// decoded by ToObject, which throws for types it does not list.
         /// </summary>
         public static SqlParameter ToSqlParameter(SqlParameterBase p) {
             return new SqlParameter() {
                 ParameterName = p.ParameterName,
-                Value = (p.DbType == SqlDbType.VarBinary || p.DbType == SqlDbType.Binary || p.DbType == SqlDbType.Udt) ? (object)p.Value : SqlParameterBase.ToObject(p.DbType, p.Value),
+                Value = (p.Value == null) ? DBNull.Value : (p.DbType == SqlDbType.VarBinary || p.DbType == SqlDbType.Binary || p.DbType == SqlDbType.Udt) ? (object)p.Value : SqlParameterBase.ToObject(p.DbType, p.Value),
                 Direction = p.Direction,
                 SqlDbType = p.DbType,
                 Size = p.Length,
@@ -45,8 +45,8 @@ namespace RalriTix.ClientModels {
         }
 
         /// <summary>
-        /// Binary and Udt values must already be byte arrays or the cast throws; a null value for
-        /// other types will fail inside SerializeObject.
+        /// A null or DBNull value is carried as a null Value; other Binary and Udt values must
+        /// already be byte arrays or the cast throws.
         /// </summary>
         public static SqlParameterBase FromSqlParameter(SqlParameter parameter) {
             return new SqlParameterBase() {
@@ -56,7 +56,7 @@ namespace RalriTix.ClientModels {
                 Direction = parameter.Direction,
                 isOutPut = parameter.Direction == ParameterDirection.Output,
                 Length = parameter.Size,
-                Value = (parameter.SqlDbType == SqlDbType.VarBinary || parameter.SqlDbType == SqlDbType.Binary || parameter.SqlDbType == SqlDbType.Udt) ?
+                Value = (parameter.Value == null || parameter.Value is DBNull) ? null : (parameter.SqlDbType == SqlDbType.VarBinary || parameter.SqlDbType == SqlDbType.Binary || parameter.SqlDbType == SqlDbType.Udt) ?
                 (byte[])parameter.Value : SqlParameterBase.SerializeObject(parameter.SqlDbType, parameter.Value),
             };
         }
@@ -69,8 +69,10 @@ namespace RalriTix.ClientModels {
             switch (dbType) {
                 case SqlDbType.BigInt:
                     return BitConverter.GetBytes((Int64)o);
-                // Decimal and Money both become 16 bytes: the four ints of decimal.GetBits.
+                // Decimal, SmallMoney and Money all become 16 bytes: the four ints of
+                // decimal.GetBits.
                 case SqlDbType.Decimal:
+                case SqlDbType.SmallMoney:
                     return SqlParameterBase.GetBytesFromDeciaml((decimal)o);
                 case SqlDbType.Bit:
                     return ((bool)o) ? new byte[] { 1 } : new byte[] { 0 };
@@ -78,6 +80,10 @@ namespace RalriTix.ClientModels {
                     return BitConverter.GetBytes((int)o);
                 case SqlDbType.SmallInt:
                     return BitConverter.GetBytes((Int16)o);
+                case SqlDbType.TinyInt:
+                    return new byte[] { (byte)o };
+                case SqlDbType.UniqueIdentifier:
+                    return ((Guid)o).ToByteArray();
                 case SqlDbType.Float:
                     return BitConverter.GetBytes((double)o);
                 case SqlDbType.Money:
@@ -87,11 +93,15 @@ namespace RalriTix.ClientModels {
                 case SqlDbType.DateTime:
                     return BitConverter.GetBytes(((DateTime)o).Ticks);
                 case SqlDbType.DateTime2:
+                case SqlDbType.Date:
+                case SqlDbType.SmallDateTime:
                     return BitConverter.GetBytes(((DateTime)o).Ticks);
                 case SqlDbType.Real:
                     return BitConverter.GetBytes((float)o);
-                // All four text types are written as UTF-16, even VarChar and Text, so ToObject
-                // must read them with Encoding.Unicode.
+                // All six text types are written as UTF-16, even Char, VarChar and Text, so
+                // ToObject must read them with Encoding.Unicode.
+                case SqlDbType.Char:
+                case SqlDbType.NChar:
                 case SqlDbType.VarChar:
                 case SqlDbType.NVarChar:
                 case SqlDbType.NText:
@@ -107,6 +117,7 @@ namespace RalriTix.ClientModels {
                 case SqlDbType.BigInt:
                     return BitConverter.ToInt64(buffer, 0);
                 case SqlDbType.Decimal:
+                case SqlDbType.SmallMoney:
                     return SqlParameterBase.GetDecimal(buffer);
                 case SqlDbType.Bit:
                     // Bit is the only type here that turns a null buffer into null; the other
@@ -114,6 +125,8 @@ namespace RalriTix.ClientModels {
                     return (buffer == null) ? null : (object)(buffer[0] == 1);
                 case SqlDbType.DateTime2:
                 case SqlDbType.DateTime:
+                case SqlDbType.Date:
+                case SqlDbType.SmallDateTime:
                     return new DateTime(BitConverter.ToInt64(buffer, 0));
                 case SqlDbType.Int:
                     return BitConverter.ToInt32(buffer, 0);
@@ -121,11 +134,17 @@ namespace RalriTix.ClientModels {
                     return BitConverter.ToDouble(buffer, 0);
                 case SqlDbType.SmallInt:
                     return BitConverter.ToInt16(buffer, 0);
+                case SqlDbType.TinyInt:
+                    return buffer[0];
+                case SqlDbType.UniqueIdentifier:
+                    return new Guid(buffer);
                 case SqlDbType.Real:
                     return BitConverter.ToSingle(buffer, 0);
                 case SqlDbType.Money:
                     return SqlParameterBase.GetDecimal(buffer);
                 case SqlDbType.VarChar:
+                case SqlDbType.Char:
+                case SqlDbType.NChar:
                 case SqlDbType.NVarChar:
                 case SqlDbType.NText:
                 case SqlDbType.Text:

@@ -25,8 +25,6 @@ namespace RalriTix.ClientModels.Tests
             {
                 DataBaseName = "tiger",
                 Proc = new List<SqlProc> { new SqlProc { Name = "p_a" } },
-                Func = new List<SqlFunction>(),
-                View = new List<SqlView>(),
             };
             db.SetUpdateCollection(first);
             db.SetUpdateCollection(new SqlUpdateCollection { DataBaseName = "tiger", Proc = new List<SqlProc> { new SqlProc { Name = "p_b" } } });

@@ -24,8 +24,16 @@ namespace RalriTix.ClientModels.Tests
             Assert.Equal("文件名", fileName.title);
             Assert.Equal("left", fileName.text_align);
             Assert.Null(fileName.client_click);
-            Assert.Equal("ComNo", typeof(TigerFileInfo).GetCustomAttribute<DataDescribeAttribute>().click_index);
             Assert.Equal(DataChartType.默认, typeof(TigerFileInfo).GetCustomAttribute<DataShowTypeInfoAttribute>().ChartType);
+        }
+
+        [Fact]
+        public void ClickIndexNamesTheKeyProperty()
+        {
+            foreach (var type in new[] { typeof(TigerFileInfo), typeof(TigerPayAccountInfo), typeof(TigerPayPayAccountInfo) })
+            {
+                Assert.NotNull(type.GetProperty(type.GetCustomAttribute<DataDescribeAttribute>().click_index));
+            }
         }
 
         [Fact]

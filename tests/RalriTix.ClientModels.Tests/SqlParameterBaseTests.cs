@@ -20,6 +20,11 @@ namespace RalriTix.ClientModels.Tests
                 new SqlParameter("@day", SqlDbType.DateTime) { Value = new DateTime(2000, 1, 1, 8, 30, 0) },
                 new SqlParameter("@on", SqlDbType.Bit) { Value = true },
                 new SqlParameter("@blob", SqlDbType.VarBinary) { Value = blob },
+                new SqlParameter("@code", SqlDbType.Char, 2) { Value = "A1" },
+                new SqlParameter("@title", SqlDbType.NChar, 2) { Value = "公告" },
+                new SqlParameter("@level", SqlDbType.TinyInt) { Value = (byte)3 },
+                new SqlParameter("@guid", SqlDbType.UniqueIdentifier) { Value = new Guid("6f9619ff-8b86-d011-b42d-00c04fc964ff") },
+                new SqlParameter("@date", SqlDbType.Date) { Value = new DateTime(2026, 12, 1) },
             };
             var request = new ActionRequestBase { SqlParameters = sent.Select(SqlParameterBase.FromSqlParameter).ToArray() };
 
@@ -47,6 +52,21 @@ namespace RalriTix.ClientModels.Tests
             var back = result.ResultSqlParameters[0].ToSqlParameter();
             Assert.Equal(ParameterDirection.Output, back.Direction);
             Assert.Equal(42L, back.Value);
+        }
+
+        [Fact]
+        public void NullAndDBNullValuesComeBackAsDBNull()
+        {
+            var sent = new[]
+            {
+                new SqlParameter("@total", SqlDbType.Int) { Direction = ParameterDirection.Output },
+                new SqlParameter("@remark", SqlDbType.NVarChar, 50) { Value = DBNull.Value },
+            };
+
+            var back = sent.Select(SqlParameterBase.FromSqlParameter).Select(p => p.ToSqlParameter()).ToArray();
+
+            Assert.Equal(ParameterDirection.Output, back[0].Direction);
+            Assert.All(back, p => Assert.Equal(DBNull.Value, p.Value));
         }
 
         [Fact]

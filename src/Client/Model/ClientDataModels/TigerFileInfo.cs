@@ -11,7 +11,7 @@ namespace RalriTix.Client.Model.ClientDataModels
     /// Model类
     /// </summary>
     [Serializable]
-    [DataDescribe(true, DataClickType.属性详情, "ComNo", true, false, false, false, true, false, true, true)]
+    [DataDescribe(true, DataClickType.属性详情, "com_no", true, false, false, false, true, false, true, true)]
     [QueryPanel(true, false, false, false, true, true, false, false)]
     [DataShowTypeInfo(DataChartType.默认)]
     public class TigerFileInfo

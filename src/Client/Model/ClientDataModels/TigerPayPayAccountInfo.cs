@@ -4,7 +4,7 @@ namespace RalriTix.Client.Model.ClientDataModels {
     /// <summary>
     /// 客户账户收款信息<br />
     /// </summary>
-    [DataDescribe(true, DataClickType.属性详情, "com_no", true, false, false, false, true, false, true, true)]
+    [DataDescribe(true, DataClickType.属性详情, "ComNo", true, false, false, false, true, false, true, true)]
     [Serializable]
     public class TigerPayPayAccountInfo {
         /// <summary>
