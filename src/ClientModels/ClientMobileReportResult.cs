@@ -2,15 +2,26 @@ using System;
 
 namespace RalriTix.ClientModels {
     /// <summary>
-    /// Mobile report result that also carries a typed payload.
+    /// Base mobile report result; State and Message are set only through the constructor or their
+    /// setters.
     /// </summary>
     [Serializable]
-    public class ClientMobileReportResult<T> : ClientMobileReportResult {
+    public class ClientMobileReportResult {
 
-        public ClientMobileReportResult(bool state, string message) : base(state, message) {
+        public ClientMobileReportResult(bool state, string message) {
+            this.State = state;
+            this.Message = message;
         }
 
-        public T Result { get; set; }
+        /// <summary>
+        /// State
+        /// </summary>
+        public bool State { get; set; }
+
+        /// <summary>
+        /// 返回消息
+        /// </summary>
+        public string Message { get; set; }
 
     }
 }
