@@ -21,7 +21,6 @@ namespace RalriTix.ClientModels
         /// Column without a click target or selection box: client_click stays null and checkbox
         /// stays false. text_align defaults to "left".
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public DataColumnDescribeAttribute(int tab_index, string db_name, string title, bool pc_visible, bool mobile_visible, int default_width, int auto_width, string text_align = "left")
         {
             this.tab_index = tab_index;
@@ -38,7 +37,6 @@ namespace RalriTix.ClientModels
         /// Adds client_click. Positional strings sit side by side here, so a call with one trailing
         /// string binds it to client_click, not text_align; pass text_align by name to be sure.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public DataColumnDescribeAttribute(int tab_index, string db_name, string title, bool pc_visible, bool mobile_visible, int default_width, int auto_width, string client_click, string text_align = "left")
         {
             this.tab_index = tab_index;
@@ -56,7 +54,6 @@ namespace RalriTix.ClientModels
         /// Adds a row selection box. Any int is accepted for widths and tab_index, including zero
         /// or negative values; no range is checked.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public DataColumnDescribeAttribute(int tab_index, string db_name, string title, bool pc_visible, bool mobile_visible, int default_width, int auto_width, string client_click, bool checkbox, string text_align = "left")
         {
             // auto_title is never set by any constructor, so it stays null unless assigned as a
@@ -78,12 +75,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public string auto_title
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._auto_title;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._auto_title = value;
@@ -95,12 +90,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public int tab_index
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._tab_index;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._tab_index = value;
@@ -112,12 +105,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public string db_name
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._db_name;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._db_name = value;
@@ -129,12 +120,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public string title
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._title;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._title = value;
@@ -146,12 +135,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool mobile_visible
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._mobile_visible;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._mobile_visible = value;
@@ -163,12 +150,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool pc_visible
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._pc_visible;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._pc_visible = value;
@@ -180,12 +165,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public int default_width
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._default_width;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._default_width = value;
@@ -197,12 +180,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public int auto_width
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._auto_width;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._auto_width = value;
@@ -214,12 +195,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public string text_align
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._text_align;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._text_align = value;
@@ -231,12 +210,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public string client_click
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._client_click;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._client_click = value;
@@ -248,12 +225,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool checkbox
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._checkbox;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._checkbox = value;

@@ -23,7 +23,6 @@ namespace RalriTix.ClientModels
         /// false, so refresh, export, search, columns, query panel and add are all off and no data
         /// loads on first display.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public DataDescribeAttribute(bool is_click_detail, DataClickType click_type, string click_index)
         {
             // Assigning through the properties rather than the fields keeps one write path for
@@ -39,7 +38,6 @@ namespace RalriTix.ClientModels
         /// eleven are required, so an extra flag added later breaks every existing use of this
         /// overload.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public DataDescribeAttribute(bool is_click_detail, DataClickType click_type, string click_index, bool show_refresh, bool show_export, bool show_toggle, bool show_columns, bool show_search, bool show_query_panel, bool show_add_data, bool first_browser_load_data)
         {
             this.is_click_detail = is_click_detail;
@@ -64,12 +62,10 @@ namespace RalriTix.ClientModels
         public bool is_click_detail
         {
             // Row click switch. click_type and click_index are stored whether or not this is true.
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._is_click_detail;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._is_click_detail = value;
@@ -81,12 +77,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public DataClickType click_type
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._click_type;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._click_type = value;
@@ -98,12 +92,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public string click_index
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._click_index;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._click_index = value;
@@ -115,12 +107,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool show_refresh
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._show_refresh;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._show_refresh = value;
@@ -132,12 +122,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool show_export
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._show_export;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._show_export = value;
@@ -149,12 +137,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool show_toggle
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._show_toggle;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._show_toggle = value;
@@ -166,12 +152,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool show_columns
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._show_columns;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._show_columns = value;
@@ -183,12 +167,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool show_search
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._show_search;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._show_search = value;
@@ -200,12 +182,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool show_query_panel
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._show_query_panel;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._show_query_panel = value;
@@ -217,12 +197,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool show_add_data
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._show_add_data;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._show_add_data = value;
@@ -234,12 +212,10 @@ namespace RalriTix.ClientModels
         /// </summary>
         public bool first_browser_load_data
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return this._first_browser_load_data;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 this._first_browser_load_data = value;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace RalriTix.Client.Model
 {
@@ -9,11 +8,11 @@ namespace RalriTix.Client.Model
     /// </summary>
     public class ClientDataInteractionInfo
     {
-        public string ActionGuid { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public int DataTotalCount { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public int CurrentIndex { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public int UnitLength { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public byte[] CurrentData { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string ActionGuid { get; set; }
+        public int DataTotalCount { get; set; }
+        public int CurrentIndex { get; set; }
+        public int UnitLength { get; set; }
+        public byte[] CurrentData { get; set; }
     }
 
     /// <summary>
@@ -23,15 +22,15 @@ namespace RalriTix.Client.Model
     [Serializable()]
     public class ClientDataInteraction1Info
     {
-        public string ActionGuid { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public int DataTotalCount { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public int CurrentIndex { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public int UnitLength { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string ActionGuid { get; set; }
+        public int DataTotalCount { get; set; }
+        public int CurrentIndex { get; set; }
+        public int UnitLength { get; set; }
         /// <summary>
         /// Holds only this chunk's bytes; its length need not equal UnitLength on a final, shorter
         /// chunk.
         /// </summary>
-        public byte[] CurrentData { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public byte[] CurrentData { get; set; }
     }
 
 }
