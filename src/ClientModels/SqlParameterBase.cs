@@ -73,7 +73,7 @@ namespace RalriTix.ClientModels {
                 // decimal.GetBits.
                 case SqlDbType.Decimal:
                 case SqlDbType.SmallMoney:
-                    return SqlParameterBase.GetBytesFromDeciaml((decimal)o);
+                    return SqlParameterBase.GetBytesFromDecimal((decimal)o);
                 case SqlDbType.Bit:
                     return ((bool)o) ? new byte[] { 1 } : new byte[] { 0 };
                 case SqlDbType.Int:
@@ -87,7 +87,7 @@ namespace RalriTix.ClientModels {
                 case SqlDbType.Float:
                     return BitConverter.GetBytes((double)o);
                 case SqlDbType.Money:
-                    return SqlParameterBase.GetBytesFromDeciaml((decimal)o);
+                    return SqlParameterBase.GetBytesFromDecimal((decimal)o);
                 // Only Ticks are kept, so DateTime.Kind is lost; for example 2000-01-01 becomes
                 // its tick count and returns as Unspecified.
                 case SqlDbType.DateTime:
@@ -163,7 +163,7 @@ namespace RalriTix.ClientModels {
         /// <summary>
         /// Produces 16 bytes, the layout GetDecimal expects.
         /// </summary>
-        private static byte[] GetBytesFromDeciaml(decimal d) {
+        private static byte[] GetBytesFromDecimal(decimal d) {
             var pi = decimal.GetBits(d);
             var ret = new byte[pi.Length * sizeof(int)];
             System.Buffer.BlockCopy(pi, 0, ret, 0, ret.Length);
@@ -173,9 +173,9 @@ namespace RalriTix.ClientModels {
         /// <summary>
         /// Needs at least 16 bytes; a shorter buffer makes BlockCopy throw.
         /// </summary>
-        private static decimal GetDecimal(object buffer) {
+        private static decimal GetDecimal(byte[] buffer) {
             var d = new int[4];
-            Buffer.BlockCopy((byte[])buffer, 0, d, 0, d.Length * sizeof(int));
+            Buffer.BlockCopy(buffer, 0, d, 0, d.Length * sizeof(int));
             return new decimal(d);
         }
     }
