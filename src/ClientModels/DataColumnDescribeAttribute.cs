@@ -34,8 +34,8 @@ namespace RalriTix.ClientModels
         }
 
         /// <summary>
-        /// Adds client_click. Positional strings sit side by side here, so a call with one trailing
-        /// string binds it to client_click, not text_align; pass text_align by name to be sure.
+        /// Adds client_click. A call with one trailing string resolves to the first constructor, so
+        /// that string is text_align; give both strings to set client_click.
         /// </summary>
         public DataColumnDescribeAttribute(int tab_index, string db_name, string title, bool pc_visible, bool mobile_visible, int default_width, int auto_width, string client_click, string text_align = "left")
         {

@@ -16,7 +16,7 @@ namespace RalriTix.Client.Model.ClientDataModels
         泰格中间件终端 = 9,
         天泽防篡改 = 10,
         /// <summary>
-        /// The catch-all type sits at 99, apart from 1 to 9, so new types can take 10 onward.
+        /// The catch-all type sits at 99, apart from 1 to 10, so new types can take 11 onward.
         /// </summary>
         泰格其他文件 = 99,
     }
